@@ -1307,12 +1307,232 @@ namespace FLPRO_V433
             // The copy tool is modal, so this window waits until it is closed.
             buff_copy copy = new buff_copy();
             copy.ShowDialog();
+            this.Test();
         }
         private void toolbSwap_Click(object sender, EventArgs e)
         {
         }
         private void tabControl2_Click(object sender, EventArgs e)
         {
+        }
+        private int shown_len;
+
+        private void buff_edit_Load(object sender, EventArgs e)
+        {
+            Module1.edit_buff = Module1.buff;
+            Module1.buffCurrentAddr = 0;
+            labTotalAddr.Text = range_text(Module1.buff.Length);
+            label10.Text = range_text(Module1.secbuff.Length);
+            comboMode.SelectedIndex = 0;
+            set_scroll();
+            timer1.Start();
+        }
+
+        private static string range_text(int len)
+        {
+            return (len == 0) ? "none" : "0000 0000-" + Module1.decToHex(len - 1);
+        }
+
+        /// <summary>The scroll bar moves by rows over the whole buffer that is shown.</summary>
+        private void set_scroll()
+        {
+            int rows = (Module1.edit_buff.Length + 15) / 16;
+            vScrollBar1.Minimum = 0;
+            vScrollBar1.SmallChange = 1;
+            vScrollBar1.LargeChange = 16;
+            vScrollBar1.Maximum = Math.Max(0, rows - 1);
+            vScrollBar1.Value = 0;
+        }
+
+        /// <summary>
+        /// Draws 16 rows from buffCurrentAddr: the address column, hex rows of " " + 16 bytes joined
+        /// by " " (49 characters with the newline) and ASCII rows of 16 characters.
+        /// </summary>
+        private void Test()
+        {
+            byte[] buff = Module1.edit_buff;
+            System.Text.StringBuilder addr = new System.Text.StringBuilder();
+            System.Text.StringBuilder data = new System.Text.StringBuilder();
+            System.Text.StringBuilder ascii = new System.Text.StringBuilder();
+            for (uint row = Module1.buffCurrentAddr; row < buff.Length && row < Module1.buffCurrentAddr + 256; row += 16)
+            {
+                string sep = (row == Module1.buffCurrentAddr) ? "" : "\n";
+                addr.Append(sep).Append(Module1.decToHex((int)row));
+                data.Append(sep);
+                ascii.Append(sep);
+                for (uint i = row; i < row + 16; i++)
+                {
+                    byte b = (i < buff.Length) ? buff[i] : (byte)0xFF;
+                    data.Append(' ').Append(b.ToString("X2"));
+                    ascii.Append((b >= 0x20 && b < 0x7F) ? (char)b : '.');
+                }
+            }
+            StatLoad = 1;
+            richTextAddr.Text = addr.ToString();
+            richTextData.Text = data.ToString();
+            richTextAscii.Text = ascii.ToString();
+            shown_len = richTextData.TextLength;
+            StatLoad = 0;
+        }
+
+        private void vScrollBar1_ValueChanged_1(object sender, EventArgs e)
+        {
+            Module1.buffCurrentAddr = (uint)vScrollBar1.Value * 16;
+            Test();
+        }
+
+        private void richTextData_MouseWheel(object sender, MouseEventArgs e)
+        {
+            int max = Math.Max(0, vScrollBar1.Maximum - vScrollBar1.LargeChange + 1);
+            vScrollBar1.Value = Math.Min(max, Math.Max(0, vScrollBar1.Value - e.Delta / 40));
+        }
+
+        /// <summary>In Edit mode a hex digit typed over a byte goes into the buffer; anything else is undone.</summary>
+        private void richTextData_TextChanged(object sender, EventArgs e)
+        {
+            if (StatLoad == 1 || Module1.LoadBufTrue == 1 || this.comboMode.Text != "Edit")
+            {
+                return;
+            }
+            int pos = richTextData.SelectionStart - 1;
+            bool ok = false;
+            if (pos >= 0 && richTextData.TextLength == shown_len + 1)
+            {
+                int line = richTextData.GetLineFromCharIndex(pos);
+                int col = pos - richTextData.GetFirstCharIndexFromLine(line);
+                char ch = richTextData.Text[pos];
+                uint addr = Module1.buffCurrentAddr + (uint)(line * 16 + (col - 1) / 3);
+                if (col % 3 != 0 && col < 48 && Uri.IsHexDigit(ch) && addr < Module1.edit_buff.Length)
+                {
+                    string old = Module1.edit_buff[addr].ToString("X2");
+                    Module1.edit_buff[addr] = Convert.ToByte((col % 3 == 1) ? ch + old.Substring(1) : old.Substring(0, 1) + ch, 16);
+                    ok = true;
+                    pos += (col % 3 == 2) ? 2 : 1;
+                }
+            }
+            Test();
+            richTextData.SelectionStart = Math.Max(0, pos);
+        }
+
+        /// <summary>
+        /// The ASCII twin of DispCurrentAddr: highlights the byte at the 1-based line and column
+        /// of the ASCII pane in both panes and shows its address. With AsciiWrite 1 the character
+        /// typed there goes into the buffer first.
+        /// </summary>
+        private void DispAsciiCurrentAddr(int TotalLine, int currLine, int column)
+        {
+            if (column < 1)
+            {
+                column = 1;
+            }
+            uint addr = Module1.buffCurrentAddr + (uint)((currLine - 1) * 16 + column - 1);
+            int num3 = (currLine - 1) * 0x11 + column - 1;
+            if (AsciiWrite == 1 && num3 < richTextAscii.TextLength && addr < Module1.edit_buff.Length)
+            {
+                Module1.edit_buff[addr] = (byte)richTextAscii.Text[num3];
+                Test();
+            }
+            this.richTextAscii.SelectionStart = this.ascii_col;
+            this.richTextAscii.SelectionLength = 1;
+            this.richTextAscii.SelectionBackColor = Color.White;
+            this.richTextData.SelectionStart = (currLine - 1) * 0x31 + 1 + (column - 1) * 3;
+            this.richTextData.SelectionLength = 2;
+            this.richTextAscii.SelectionStart = num3;
+            this.richTextAscii.SelectionLength = 1;
+            this.richTextAscii.SelectionBackColor = Color.YellowGreen;
+            this.ascii_col = num3;
+            Module1.NewbuffCurrentAddr = addr;
+            this.TextCurrentAddr.Text = " " + Module1.decToHex((int)addr);
+        }
+
+        /// <summary>The Flash tab shows the data buffer, the Security Registers tab their buffer.</summary>
+        private void tabControl1_Click(object sender, EventArgs e)
+        {
+            sel_falsh_key = (byte)tabControl1.SelectedIndex;
+            Module1.edit_buff = (sel_falsh_key == 1) ? Module1.secbuff : Module1.buff;
+            Module1.buffCurrentAddr = 0;
+            set_scroll();
+            Test();
+        }
+
+        private void toolbGotoAddr_Click(object sender, EventArgs e)
+        {
+            string[] v = ask("Goto Address", "Address (hex):");
+            if (v != null)
+            {
+                show_msg(goto_addr(v[0]));
+            }
+        }
+
+        /// <summary>Shows the row of a hex address; an error text, or null.</summary>
+        private string goto_addr(string text)
+        {
+            uint addr;
+            if (!uint.TryParse(text.Trim(), System.Globalization.NumberStyles.HexNumber, null, out addr) || addr >= Module1.edit_buff.Length)
+            {
+                return "The address must be hex and inside the buffer";
+            }
+            int max = Math.Max(0, vScrollBar1.Maximum - vScrollBar1.LargeChange + 1);
+            vScrollBar1.Value = Math.Min(max, (int)(addr / 16));
+            return null;
+        }
+
+        private void toolbFill_Click(object sender, EventArgs e)
+        {
+            string[] v = ask("Fill", "Start (hex):", "End (hex):", "Byte (hex):");
+            if (v != null)
+            {
+                show_msg(fill(v[0], v[1], v[2]));
+            }
+        }
+
+        /// <summary>Fills start..end with a byte and redraws; an error text, or null.</summary>
+        private string fill(string start, string end, string value)
+        {
+            uint s, t;
+            byte b;
+            System.Globalization.NumberStyles hex = System.Globalization.NumberStyles.HexNumber;
+            if (!uint.TryParse(start.Trim(), hex, null, out s) || !uint.TryParse(end.Trim(), hex, null, out t)
+                || !byte.TryParse(value.Trim(), hex, null, out b) || s > t || t >= Module1.edit_buff.Length)
+            {
+                return "Bad range or byte: hex values inside the buffer, start <= end";
+            }
+            for (uint i = s; i <= t; i++)
+            {
+                Module1.edit_buff[i] = b;
+            }
+            Test();
+            return null;
+        }
+
+        private void show_msg(string text)
+        {
+            if (text != null)
+            {
+                MessageBox.Show(text, this.Text);
+            }
+        }
+
+        /// <summary>A plain prompt with one box a label; the values, or null on Cancel.</summary>
+        private static string[] ask(string title, params string[] labels)
+        {
+            using (Form f = new Form { Text = title, FormBorderStyle = FormBorderStyle.FixedDialog, MaximizeBox = false, MinimizeBox = false, StartPosition = FormStartPosition.CenterParent, ClientSize = new Size(260, labels.Length * 28 + 50) })
+            {
+                TextBox[] boxes = new TextBox[labels.Length];
+                for (int i = 0; i < labels.Length; i++)
+                {
+                    f.Controls.Add(new Label { Text = labels[i], Location = new Point(12, 15 + i * 28), AutoSize = true });
+                    boxes[i] = new TextBox { Location = new Point(110, 12 + i * 28), Size = new Size(130, 20) };
+                    f.Controls.Add(boxes[i]);
+                }
+                Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(84, labels.Length * 28 + 16) };
+                Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(165, labels.Length * 28 + 16) };
+                f.Controls.Add(ok);
+                f.Controls.Add(cancel);
+                f.AcceptButton = ok;
+                f.CancelButton = cancel;
+                return (f.ShowDialog() == DialogResult.OK) ? Array.ConvertAll(boxes, x => x.Text) : null;
+            }
         }
     }
 }

@@ -1407,6 +1407,24 @@ namespace FLPRO_V433
 		}
 
 		/// <summary>
+		/// Shows the current device: manufacturer, type, size, voltage, package, its logo and its
+		/// package picture.
+		/// </summary>
+		private void info_Load(object sender, System.EventArgs e)
+		{
+			Device d = Module1.dev;
+			textBox4.Text = d.Manuf;
+			textBox3.Text = d.Type;
+			textBox1.Text = Module1.size_text(d.Size);
+			label3.Text = d.Volt;
+			label1.Text = d.Packing;
+			DispManufImages(d.Manuf);
+			int k = imageListPacking.Images.IndexOfKey(d.Packing.Replace("SOP", "SO") + ".png");
+			pictureBox1.Image = (k >= 0) ? imageListPacking.Images[k] : null;
+			pictureBox1.BringToFront();
+		}
+
+		/// <summary>
 		/// Attached to groupBox2.Enter in InitializeComponent. Removing the method requires
 		/// removing that subscription too, or the form will not compile.
 		/// </summary>

@@ -69,14 +69,14 @@ public partial class main : Form
 		uint num2 = (uint)fn.Length;
 		if (num2 > 4)
 		{
-			// Treats a dot two characters from the end (e.g. "a.hx") as an existing extension and
-			// returns the name unchanged.
+			// Module1.mid is 1-based: a dot followed by three characters (e.g. "image.bin") is an
+			// existing extension and the name is returned unchanged.
 			if (Module1.mid(fn, (int)(num2 - 3), 1) == ".")
 			{
 				return fn;
 			}
-			// Treats a dot three characters from the end (e.g. "image.bin") as an existing
-			// extension; longer extensions such as ".jpeg" still get one appended.
+			// So is a dot followed by four characters (e.g. "photo.jpeg"); shorter or longer
+			// extensions, and names of four characters or fewer, still get one appended.
 			if (Module1.mid(fn, (int)(num2 - 4), 1) == ".")
 			{
 				return fn;
@@ -628,8 +628,8 @@ public partial class main : Form
 		}
 
 		/// <summary>
-		/// Shows the counts padded to five digits, e.g. 42 becomes "00042". A six-digit count is
-		/// cut to a substring through Module1.mid; seven or more digits are shown in full.
+		/// Shows the counts padded to five digits, e.g. 42 becomes "00042". A six-digit count shows
+		/// its last five digits through Module1.mid; seven or more digits are shown in full.
 		/// </summary>
 		private void disp_count_ok_fail()
 		{
@@ -970,6 +970,436 @@ public partial class main : Form
 			}
 
 			return files;
+		}
+
+		private System.Collections.Generic.Dictionary<Control, Rectangle> init_bounds = new System.Collections.Generic.Dictionary<Control, Rectangle>();
+		private int jobs_seen;
+		private string mass_uid;
+
+		private void main_Load(object sender, EventArgs e)
+		{
+			Module1.LoadDeviceList();
+			Module1.SetDevice(Module1.LoadDeviceFile());
+			device_selected();
+			proItemDisp_init();
+			disp_count_ok_fail();
+			if (usbsend.usb_Open())
+			{
+				rich_msg_ok("Programmer connected (USB VID 0483, PID 1499)");
+			}
+			else
+			{
+				rich_msg_ng("Programmer not found (USB VID 0483, PID 1499)");
+			}
+			foreach (Control c in new Control[] { groupBox9, groupBox1, groupBox6, groupBox7, groupBox8, richTextBox1, tabControl1, textDatafile, textFileSum, textBuffSum })
+			{
+				init_bounds[c] = c.Bounds;
+			}
+			init_formResize = 1;
+			weoFalg = 0;
+			timer2.Enabled = true;
+			Module1.main_load_flag = 1;
+		}
+
+		/// <summary>Puts back the layout that main_Load remembered.</summary>
+		private void RestoreInitFormValue()
+		{
+			foreach (System.Collections.Generic.KeyValuePair<Control, Rectangle> kv in init_bounds)
+			{
+				kv.Key.Bounds = kv.Value;
+			}
+		}
+
+		private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+
+		/// <summary>Shows the current device in the panel and runs the calls that follow a selection.</summary>
+		private void device_selected()
+		{
+			Device d = Module1.dev;
+			labType.Text = d.Type;
+			labManuf.Text = d.Manuf;
+			labSize.Text = Module1.size_text(d.Size);
+			labAdap.Text = d.Packing + " Adapter";
+			userDataCheckSum();
+			verify_current_config_byte_long();
+			Module1.Set_Config_Load();
+			SPI_Qund_Dual_Select();
+		}
+
+		private void seldevice()
+		{
+			sel_device dlg = new sel_device();
+			if (dlg.ShowDialog() == DialogResult.OK && dlg.selected != null)
+			{
+				Module1.SetDevice(dlg.selected);
+				device_selected();
+				rich_msg_bl("Device: " + dlg.selected.Manuf + " " + dlg.selected.Type);
+			}
+		}
+
+		/// <summary>Config length from the device; the config controls work only when it has config bytes.</summary>
+		private void verify_current_config_byte_long()
+		{
+			Module1.config_len = (byte)(Module1.dev.Config.Length / 2);
+			bool on = Module1.config_len > 0;
+			foreach (ToolStripItem item in new ToolStripItem[] { ConfigOptionToolStripMenuItem, writeConfigToolStripMenuItem, readConfigToolStripMenuItem, toolbConfig })
+			{
+				item.Enabled = on;
+			}
+			bWriteConfig.Enabled = bReadConfig.Enabled = groupBox15.Enabled = on;
+		}
+
+		/// <summary>The SPI mode combo lists the modes the device has, the fastest chosen.</summary>
+		private void SPI_Qund_Dual_Select()
+		{
+			int n = Array.IndexOf(Module1.spi_modes, Module1.dev.IO);
+			comboBox2.Items.Clear();
+			for (int i = 0; i <= n; i++)
+			{
+				comboBox2.Items.Add(Module1.spi_modes[i]);
+			}
+			comboBox2.SelectedIndex = n;
+		}
+
+		private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			Module1.spi_io_mode = (byte)Math.Max(0, comboBox2.SelectedIndex);
+		}
+
+		private void AutoDetectDeviceFunc()
+		{
+			if (Module1.detect_confirm == 0)
+			{
+				return;
+			}
+			Module1.detect_confirm = 0;
+			if (check_usb_connent_status() != 0 || Module1.check_app_work_download() != 0)
+			{
+				return;
+			}
+			string id = usbsend.read_id();
+			Device d = Module1.FindDeviceById(id);
+			if (d == null)
+			{
+				rich_msg_ng((id == "FFFFFF" || id == "000000") ? "No chip in the socket (ID " + id + ")" : "Unknown ID " + id);
+				return;
+			}
+			Module1.SetDevice(d);
+			device_selected();
+			rich_msg_ok("Detected " + d.Manuf + " " + d.Type + " (ID " + id + ")");
+		}
+
+		private int check_usb_connent_status()
+		{
+			if (usbsend.usb_Open())
+			{
+				return 0;
+			}
+			rich_msg_ng("Programmer not found (USB VID 0483, PID 1499)");
+			return 1;
+		}
+
+		private void proItemDisp_init()
+		{
+			checkBoxErase.Checked = Module1.auto_erase == 1;
+			checkBoxBlank.Checked = Module1.auto_blank == 1;
+			checkBoxProgram.Checked = Module1.auto_program == 1;
+			checkBoxVerify.Checked = Module1.auto_verify == 1;
+			checkBoxWritConfig.Checked = Module1.auto_config == 1;
+			checkBoxSecurityReg.Checked = Module1.auto_secreg == 1;
+		}
+
+		/// <summary>Prints the programmer's messages; at a job's end its time, and the bar and buffer sum are reset.</summary>
+		private void timer1_Tick(object sender, EventArgs e)
+		{
+			System.Collections.Generic.KeyValuePair<int, string> m;
+			while (Module1.usb_msg.TryDequeue(out m))
+			{
+				switch (m.Key)
+				{
+				case 0: rich_msg_ok(m.Value); break;
+				case 1: rich_msg_ng(m.Value); break;
+				case 2: rich_msg_bl(m.Value); break;
+				default: rich_msg_ye(m.Value); break;
+				}
+			}
+			if (usbsend.jobs_done != jobs_seen && Module1.usb_send_func == 0)
+			{
+				jobs_seen = usbsend.jobs_done;
+				rich_msg_bl("Time: " + ((Module1.TimerMsCount - Module1.time_start) / 1000.0).ToString("0.00") + " s");
+				Module1.usb_progress_value = 0;
+				userDataCheckSum();
+			}
+		}
+
+		private void userDataCheckSum()
+		{
+			textBuffSum.Text = Module1.checksum(Module1.buff).ToString("X8");
+		}
+
+		private void OpenfileBinHex()
+		{
+			openFileDialog1.Filter = "Bin files (*.bin)|*.bin|Hex files (*.hex)|*.hex|All files (*.*)|*.*";
+			if (openFileDialog1.ShowDialog() == DialogResult.OK)
+			{
+				load_data_file(openFileDialog1.FileName);
+			}
+		}
+
+		private void OnRecentFileClick(object sender, EventArgs e)
+		{
+			string path = (string)((ToolStripItem)sender).Tag;
+			if (!File.Exists(path))
+			{
+				CleanInvalidPaths();
+				rich_msg_ng("File not found, removed from the history: " + path);
+				return;
+			}
+			load_data_file(path);
+		}
+
+		/// <summary>Loads a .hex (Intel HEX) or any other file (raw) into the buffer, filled with FF first.</summary>
+		private void load_data_file(string path)
+		{
+			byte[] image = new byte[Module1.buff.Length];
+			for (int i = 0; i < image.Length; i++)
+			{
+				image[i] = 0xFF;
+			}
+			uint fileSum = 0;
+			bool past;
+			if (Path.GetExtension(path).ToLower() == ".hex")
+			{
+				string err = hex_to_buff(File.ReadAllLines(path), image, out fileSum, out past);
+				if (err != null)
+				{
+					rich_msg_ng(err + ": " + path + " not loaded");
+					return;
+				}
+			}
+			else
+			{
+				byte[] data = File.ReadAllBytes(path);
+				fileSum = Module1.checksum(data);
+				past = data.Length > image.Length;
+				Array.Copy(data, image, Math.Min(data.Length, image.Length));
+			}
+			Array.Copy(image, Module1.buff, image.Length);
+			textDatafile.Text = path;
+			textFileSum.Text = fileSum.ToString("X8");
+			userDataCheckSum();
+			rich_msg_ok("Loaded " + path);
+			if (past)
+			{
+				rich_msg_ye("Warning: data past the end of the buffer was left out");
+			}
+			SaveToHistoryFile(path);
+		}
+
+		/// <summary>Intel HEX records 00, 01, 02 and 04 into image; an error text, or null.</summary>
+		private static string hex_to_buff(string[] lines, byte[] image, out uint sum, out bool past)
+		{
+			uint upper = 0;
+			sum = 0;
+			past = false;
+			for (int n = 0; n < lines.Length; n++)
+			{
+				string line = lines[n].Trim();
+				if (line.Length == 0)
+				{
+					continue;
+				}
+				byte[] rec;
+				try
+				{
+					if (line[0] != ':' || line.Length % 2 == 0)
+					{
+						throw new FormatException();
+					}
+					rec = new byte[(line.Length - 1) / 2];
+					for (int i = 0; i < rec.Length; i++)
+					{
+						rec[i] = Convert.ToByte(line.Substring(1 + i * 2, 2), 16);
+					}
+				}
+				catch (Exception)
+				{
+					return "Bad HEX line " + (n + 1);
+				}
+				if (rec.Length < 5 || rec.Length != rec[0] + 5)
+				{
+					return "Bad HEX line " + (n + 1);
+				}
+				byte check = 0;
+				foreach (byte b in rec)
+				{
+					check += b;
+				}
+				if (check != 0)
+				{
+					return "HEX checksum error in line " + (n + 1);
+				}
+				uint addr = upper + (uint)(rec[1] << 8 | rec[2]);
+				switch (rec[3])
+				{
+				case 0:
+					for (int i = 0; i < rec[0]; i++)
+					{
+						sum += rec[4 + i];
+						if (addr + i < image.Length)
+						{
+							image[addr + i] = rec[4 + i];
+						}
+						else
+						{
+							past = true;
+						}
+					}
+					break;
+				case 1:
+					return null;
+				case 2:
+					upper = (uint)(rec[4] << 8 | rec[5]) << 4;
+					break;
+				case 4:
+					upper = (uint)(rec[4] << 8 | rec[5]) << 16;
+					break;
+				}
+			}
+			return null;
+		}
+
+		/// <summary>Intel HEX of the buffer: 16-byte data records (all-FF ones left out), 04 records, 01 end.</summary>
+		private static string buff_to_hex(byte[] data)
+		{
+			System.Text.StringBuilder sb = new System.Text.StringBuilder();
+			int upper = -1;
+			for (int addr = 0; addr < data.Length; addr += 16)
+			{
+				int len = Math.Min(16, data.Length - addr);
+				if (Array.FindIndex(data, addr, len, b => b != 0xFF) < 0)
+				{
+					continue;
+				}
+				if (addr >> 16 != upper)
+				{
+					upper = addr >> 16;
+					hex_record(sb, 0, 4, new byte[] { (byte)(upper >> 8), (byte)upper }, 0, 2);
+				}
+				hex_record(sb, addr & 0xFFFF, 0, data, addr, len);
+			}
+			hex_record(sb, 0, 1, data, 0, 0);
+			return sb.ToString();
+		}
+
+		private static void hex_record(System.Text.StringBuilder sb, int addr, byte type, byte[] data, int offset, int len)
+		{
+			byte check = (byte)(len + (addr >> 8) + addr + type);
+			sb.Append(':').Append(len.ToString("X2")).Append(addr.ToString("X4")).Append(type.ToString("X2"));
+			for (int i = 0; i < len; i++)
+			{
+				sb.Append(data[offset + i].ToString("X2"));
+				check += data[offset + i];
+			}
+			sb.Append(((byte)(-check)).ToString("X2")).Append("\r\n");
+		}
+
+		private void SavefileBinHex()
+		{
+			saveFileDialog1.Filter = "Bin files (*.bin)|*.bin|Hex files (*.hex)|*.hex|Dat files (*.dat)|*.dat";
+			saveFileDialog1.AddExtension = false;
+			if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+			{
+				save_data_file(FileNameAutoAddBinHex((byte)saveFileDialog1.FilterIndex, saveFileDialog1.FileName));
+			}
+		}
+
+		private void save_data_file(string path)
+		{
+			if (Path.GetExtension(path).ToLower() == ".hex")
+			{
+				File.WriteAllText(path, buff_to_hex(Module1.buff));
+			}
+			else
+			{
+				File.WriteAllBytes(path, Module1.buff);
+			}
+			rich_msg_ok("Saved " + path);
+		}
+
+		/// <summary>Starts or stops mass production.</summary>
+		private void mass_product()
+		{
+			if (mass_program_Flag == 0)
+			{
+				if (check_usb_connent_status() != 0 || Module1.check_app_work_download() != 0)
+				{
+					return;
+				}
+				mass_program_Flag = 1;
+				mass_pro1_Flag = 1;
+				mass_pro2_Flag = 0;
+				mass_uid = null;
+				bMassProduct.Text = "Stop";
+				rich_msg_bl("Mass production: put a chip in the socket");
+			}
+			else
+			{
+				mass_program_Flag = 0;
+				mass_pro1_Flag = 0;
+				bMassProduct.Text = "Mass Production";
+				rich_msg_bl("Mass production stopped");
+			}
+			massProductionToolStripMenuItem.Checked = mass_program_Flag == 1;
+			timerMass_Auto_Program.Enabled = mass_program_Flag == 1;
+		}
+
+		/// <summary>
+		/// Waits for a chip that is not the last one, runs auto on it, counts the result, then
+		/// waits until that chip is taken out.
+		/// </summary>
+		private void timerMass_Auto_Program_Tick(object sender, EventArgs e)
+		{
+			if (Module1.usb_send_func != 0)
+			{
+				return;
+			}
+			if (mass_pro2_Flag == 1)
+			{
+				mass_pro2_Flag = 0;
+				mass_pro_ok_Flag = (byte)(usbsend.job_ok ? 1 : 0);
+				if (mass_pro_ok_Flag == 1)
+				{
+					ok_number++;
+					weoFalg = 0;
+					pictureBox1.Visible = pictureBox2.Visible = pictureBox3.Visible = true;
+					timer2.Enabled = true;
+				}
+				else
+				{
+					fail_number++;
+				}
+				disp_count_ok_fail();
+				mass_pro1_Flag = 1;
+				rich_msg_bl("Take the chip out and put in the next one");
+				return;
+			}
+			string uid = usbsend.chip_uid();
+			if (uid != null && uid != mass_uid)
+			{
+				mass_uid = uid;
+				mass_pro1_Flag = 0;
+				mass_pro2_Flag = 1;
+				Module1.Get_time_start();
+				Module1.usb_send_func = 11;
+			}
+			else if (uid == null)
+			{
+				mass_uid = null;
+			}
 		}
     }
 }
