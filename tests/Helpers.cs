@@ -79,6 +79,23 @@ namespace FLPRO_V433.Tests
 			return m;
 		}
 
+		/// <summary>main's own programmer driver; tests run its jobs with usb_work.</summary>
+		public static usb_send Usb()
+		{
+			return (usb_send)typeof(main).GetField("usbsend", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+		}
+
+		/// <summary>Runs a job as a click does: through Module1.usb_send_func and the worker.</summary>
+		public static void Queue(uint func)
+		{
+			Module1.usb_send_func = func;
+			DateTime end = DateTime.Now.AddSeconds(30);
+			while (Module1.usb_send_func != 0 && DateTime.Now < end)
+			{
+				System.Threading.Thread.Sleep(10);
+			}
+		}
+
 		public static string Info(main m)
 		{
 			return Get<RichTextBox>(m, "richTextBox1").Text;
