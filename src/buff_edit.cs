@@ -1395,7 +1395,6 @@ namespace FLPRO_V433
                 return;
             }
             int pos = richTextData.SelectionStart - 1;
-            bool ok = false;
             if (pos >= 0 && richTextData.TextLength == shown_len + 1)
             {
                 int line = richTextData.GetLineFromCharIndex(pos);
@@ -1406,7 +1405,6 @@ namespace FLPRO_V433
                 {
                     string old = Module1.edit_buff[addr].ToString("X2");
                     Module1.edit_buff[addr] = Convert.ToByte((col % 3 == 1) ? ch + old.Substring(1) : old.Substring(0, 1) + ch, 16);
-                    ok = true;
                     pos += (col % 3 == 2) ? 2 : 1;
                 }
             }

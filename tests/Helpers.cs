@@ -73,6 +73,10 @@ namespace FLPRO_V433.Tests
 			{
 				File.Delete(device);
 			}
+			System.Collections.Generic.KeyValuePair<int, string> old;
+			while (Module1.usb_msg.TryDequeue(out old))
+			{
+			}
 			main m = new main();
 			m.Show();
 			Application.DoEvents();
