@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 
@@ -103,10 +104,17 @@ namespace FLPRO_V433
 			return (form != null && form.WindowState == FormWindowState.Minimized) ? 1 : 0;
 		}
 
+		/// <summary>1 for a maximized form; Mono does not always report the state that the window
+		/// manager set, so a form that fills the screen's working area counts too.</summary>
 		public static unsafe int IsZoomed(HWND__* hwnd)
 		{
 			Form form = Control.FromHandle((IntPtr)hwnd) as Form;
-			return (form != null && form.WindowState == FormWindowState.Maximized) ? 1 : 0;
+			if (form == null)
+			{
+				return 0;
+			}
+			Rectangle area = Screen.FromControl(form).WorkingArea;
+			return (form.WindowState == FormWindowState.Maximized || (form.Width >= area.Width && form.Height >= area.Height)) ? 1 : 0;
 		}
 
 		public static void spk(int kind)

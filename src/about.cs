@@ -32,7 +32,7 @@ namespace FLPRO_V433
 			this.labName.Location = new Point(12, 12);
 			this.labName.Name = "labName";
 			this.labName.Size = new Size(300, 24);
-			this.labName.Text = "FLPRO_V433 SPI Flash Programmer";
+			this.labName.Text = "FLPRO_V433";
 			// 
 			// labVersion
 			// 

@@ -1323,7 +1323,14 @@ namespace FLPRO_V433
             Module1.buffCurrentAddr = 0;
             labTotalAddr.Text = range_text(Module1.buff.Length);
             label10.Text = range_text(Module1.secbuff.Length);
-            comboMode.SelectedIndex = 0;
+            comboMode_SelectedIndexChanged(null, EventArgs.Empty);
+            // tabControl2 (Flash only) lies over tabControl1 (Flash, Security Registers): it shows
+            // only for a device without security registers.
+            tabControl2.Visible = Module1.secbuff.Length == 0;
+            // Rows must not wrap where the font is wider than the panes (no MS Gothic under Mono),
+            // and Mono's MaxLength check refuses a character typed over the full ASCII pane.
+            richTextData.WordWrap = richTextAscii.WordWrap = richTextAddr.WordWrap = false;
+            richTextAscii.MaxLength = 0;
             set_scroll();
             timer1.Start();
         }
@@ -1395,7 +1402,8 @@ namespace FLPRO_V433
                 return;
             }
             int pos = richTextData.SelectionStart - 1;
-            if (pos >= 0 && richTextData.TextLength == shown_len + 1)
+            // The typed character replaced the selected one, or was put in beside it.
+            if (pos >= 0 && (richTextData.TextLength == shown_len || richTextData.TextLength == shown_len + 1))
             {
                 int line = richTextData.GetLineFromCharIndex(pos);
                 int col = pos - richTextData.GetFirstCharIndexFromLine(line);

@@ -996,6 +996,8 @@ public partial class main : Form
 				init_bounds[c] = c.Bounds;
 			}
 			init_formResize = 1;
+			// Mono lays out a text box in a menu strip at its preferred width, 0 when empty.
+			toolStripTextBox1.TextBox.MinimumSize = new Size(100, 0);
 			weoFalg = 0;
 			timer2.Enabled = true;
 			Module1.main_load_flag = 1;
