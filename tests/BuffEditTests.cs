@@ -42,11 +42,13 @@ namespace FLPRO_V433.Tests
 			RichTextBox data = H.Get<RichTextBox>(b, "richTextData");
 			RichTextBox ascii = H.Get<RichTextBox>(b, "richTextAscii");
 			data.SelectionStart = 4;
+			data.SelectionLength = 1;
 			data.SelectedText = "7";
 			Assert.Equal(0x72, Module1.buff[1]);
 			Assert.StartsWith(" 41 72 43", data.Lines[0]);
 			Assert.Equal('r', ascii.Lines[0][1]);
 			ascii.SelectionStart = 17 + 2;
+			ascii.SelectionLength = 1;
 			ascii.SelectedText = "Z";
 			Assert.Equal((byte)'Z', Module1.buff[18]);
 			Assert.Equal(" 00 FF 5A", data.Lines[1].Substring(0, 9));
