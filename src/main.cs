@@ -1017,14 +1017,20 @@ public partial class main : Form
 			Close();
 		}
 
-		/// <summary>Shows the current device in the panel and runs the calls that follow a selection.</summary>
-		private void device_selected()
+		/// <summary>Shows the current device in the panel.</summary>
+		private void device_panel()
 		{
 			Device d = Module1.dev;
 			labType.Text = d.Type;
 			labManuf.Text = d.Manuf;
 			labSize.Text = Module1.size_text(d.Size);
 			labAdap.Text = d.Packing + " Adapter";
+		}
+
+		/// <summary>The panel and the calls that follow a device selection in the click handlers.</summary>
+		private void device_selected()
+		{
+			device_panel();
 			userDataCheckSum();
 			verify_current_config_byte_long();
 			Module1.Set_Config_Load();
@@ -1037,7 +1043,7 @@ public partial class main : Form
 			if (dlg.ShowDialog() == DialogResult.OK && dlg.selected != null)
 			{
 				Module1.SetDevice(dlg.selected);
-				device_selected();
+				device_panel();
 				rich_msg_bl("Device: " + dlg.selected.Manuf + " " + dlg.selected.Type);
 			}
 		}
