@@ -92,12 +92,6 @@ namespace FLPRO_V433
 			return text.Substring(0, 4) + " " + text.Substring(4);
 		}
 
-		public static unsafe HWND__* GetForegroundWindow()
-		{
-			Form form = Form.ActiveForm;
-			return (HWND__*)(form == null ? IntPtr.Zero : form.Handle);
-		}
-
 		public static unsafe int IsIconic(HWND__* hwnd)
 		{
 			Form form = Control.FromHandle((IntPtr)hwnd) as Form;

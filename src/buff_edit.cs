@@ -1307,6 +1307,7 @@ namespace FLPRO_V433
             // The copy tool is modal, so this window waits until it is closed.
             buff_copy copy = new buff_copy();
             copy.ShowDialog();
+            copy.Dispose();
             this.Test();
         }
         private void toolbSwap_Click(object sender, EventArgs e)

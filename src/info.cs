@@ -695,6 +695,7 @@ namespace FLPRO_V433
 		/// </summary>
 		private void DispManufImages(string str)
 		{  
+			Image old = pictureBox5.Image;
 			// The && chain short-circuits, so lookups after the first match are never called and
 			// the first matching letter wins. Matching is exact and case-sensitive, so "Winbond"
 			// matches but "WINBOND" does not. A null or empty name matches nothing and falls
@@ -717,6 +718,8 @@ namespace FLPRO_V433
 				// the same image the "NOT" entry shows.
 				pictureBox5.Image = imageListN.Images[3];
 			}
+			// Each Images[] call makes a new bitmap, so the logo it replaces is disposed.
+			if (old != null) old.Dispose();
 		}
 		/// <summary>
 		/// Each index below must follow the SetKeyName order of imageListA in InitializeComponent.
@@ -727,8 +730,8 @@ namespace FLPRO_V433
 		{
 			if(str=="ACE Technology")
 			{    
-				// Assigning pictureBox5.Image replaces the previous logo. The old image is not
-				// disposed here.
+				// Assigning pictureBox5.Image replaces the previous logo; DispManufImages disposes
+				// the old one.
 				pictureBox5.Image  = imageListA.Images[0];
 				return 1;
 			}

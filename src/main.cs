@@ -161,7 +161,7 @@ public partial class main : Form
 		}
 
 		/// <summary>
-		/// Only a maximized foreground window is laid out again; a minimized one is skipped, and a
+		/// Only a maximized main window is laid out again; a minimized one is skipped, and a
 		/// normal one is set back to its first layout.
 		/// </summary>
 		private unsafe void main_Resize(object sender, EventArgs e)
@@ -171,12 +171,12 @@ public partial class main : Form
 			{
 				return;
 			}
-			HWND__* foregroundWindow = Module1.GetForegroundWindow();
-			Module1.IsIconic(foregroundWindow);
-			if (Module1.IsIconic(foregroundWindow) == 0)
+			HWND__* window = (HWND__*)Handle.ToPointer();
+			Module1.IsIconic(window);
+			if (Module1.IsIconic(window) == 0)
 			{
-				Module1.IsZoomed(foregroundWindow);
-				if (Module1.IsZoomed(foregroundWindow) != 0)
+				Module1.IsZoomed(window);
+				if (Module1.IsZoomed(window) != 0)
 				{
 					Point location = statusStrip1.Location;
 					int y = location.Y;
