@@ -210,7 +210,7 @@ namespace FLPRO_V433
         private uint tmcount;
         private byte init_formResize;
         private byte formResizeSet;
-        private int weoFalg;
+        private int pictureStep;
         private uint timeDD;
         private byte dispflag;
         private byte mass_program_Flag;

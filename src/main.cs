@@ -17,82 +17,78 @@ public partial class main : Form
 
 		private void rich_msg_ok(string str)
 	{
-		int textLength = richTextBox1.TextLength;
+		int start = richTextBox1.TextLength;
 		richTextBox1.AppendText(str + "\n");
-		int textLength2 = richTextBox1.TextLength;
-		richTextBox1.SelectionStart = textLength;
-		richTextBox1.SelectionLength = textLength2 - textLength;
-		Color green = Color.Green;
-		richTextBox1.SelectionColor = green;
-		richTextBox1.SelectionStart = textLength2;
+		int end = richTextBox1.TextLength;
+		richTextBox1.SelectionStart = start;
+		richTextBox1.SelectionLength = end - start;
+		richTextBox1.SelectionColor = Color.Green;
+		richTextBox1.SelectionStart = end;
 	}
 
 	private void rich_msg_ng(string str)
 	{
-		int textLength = richTextBox1.TextLength;
+		int start = richTextBox1.TextLength;
 		richTextBox1.AppendText(str + "\n");
-		int textLength2 = richTextBox1.TextLength;
-		richTextBox1.SelectionStart = textLength;
-		richTextBox1.SelectionLength = textLength2 - textLength;
-		Color red = Color.Red;
-		richTextBox1.SelectionColor = red;
-		richTextBox1.SelectionStart = textLength2;
+		int end = richTextBox1.TextLength;
+		richTextBox1.SelectionStart = start;
+		richTextBox1.SelectionLength = end - start;
+		richTextBox1.SelectionColor = Color.Red;
+		richTextBox1.SelectionStart = end;
 	}
 
 	private void rich_msg_ye(string str)
 	{
-		int textLength = richTextBox1.TextLength;
+		int start = richTextBox1.TextLength;
 		richTextBox1.AppendText(str + "\n");
-		int textLength2 = richTextBox1.TextLength;
-		richTextBox1.SelectionStart = textLength;
-		richTextBox1.SelectionLength = textLength2 - textLength;
-		Color yellowGreen = Color.YellowGreen;
-		richTextBox1.SelectionColor = yellowGreen;
-		richTextBox1.SelectionStart = textLength2;
+		int end = richTextBox1.TextLength;
+		richTextBox1.SelectionStart = start;
+		richTextBox1.SelectionLength = end - start;
+		richTextBox1.SelectionColor = Color.YellowGreen;
+		richTextBox1.SelectionStart = end;
 	}
 
 	private void rich_msg_bl(string str)
 	{
-		int textLength = richTextBox1.TextLength;
+		int start = richTextBox1.TextLength;
 		richTextBox1.AppendText(str + "\n");
-		int textLength2 = richTextBox1.TextLength;
-		richTextBox1.SelectionStart = textLength;
-		richTextBox1.SelectionLength = textLength2 - textLength;
-		Color blue = Color.Blue;
-		richTextBox1.SelectionColor = blue;
-		richTextBox1.SelectionStart = textLength2;
+		int end = richTextBox1.TextLength;
+		richTextBox1.SelectionStart = start;
+		richTextBox1.SelectionLength = end - start;
+		richTextBox1.SelectionColor = Color.Blue;
+		richTextBox1.SelectionStart = end;
 	}
 
-	private string FileNameAutoAddBinHex(byte num, string fn)
+	private string FileNameAutoAddBinHex(byte type, string fn)
 	{
 		string result = null;
-		uint num2 = (uint)fn.Length;
-		if (num2 > 4)
+		int length = fn.Length;
+		if (length > 4)
 		{
 			// Module1.mid is 1-based: a dot followed by three characters (e.g. "image.bin") is an
 			// existing extension and the name is returned unchanged.
-			if (Module1.mid(fn, (int)(num2 - 3), 1) == ".")
+			if (Module1.mid(fn, length - 3, 1) == ".")
 			{
 				return fn;
 			}
 			// So is a dot followed by four characters (e.g. "photo.jpeg"); shorter or longer
 			// extensions, and names of four characters or fewer, still get one appended.
-			if (Module1.mid(fn, (int)(num2 - 4), 1) == ".")
+			if (Module1.mid(fn, length - 4, 1) == ".")
 			{
 				return fn;
 			}
 		}
 		// Type 1 adds ".bin", 2 adds ".hex", 3 adds ".dat"; any other value returns null when no
 		// extension was found.
-		if (num == 1)
+		if (type == 1)
 		{
 			result = fn + ".bin";
 		}
-		else if (num == 2)
+		else if (type == 2)
 		{
 			result = fn + ".hex";
 		}
-		else if (num == 3)
+		else if (type == 3)
 		{
 			result = fn + ".dat";
 		}
@@ -109,8 +105,7 @@ public partial class main : Form
 			{
 				// Job 11 steps only every sixth call, so the bar moves six times slower than the
 				// caller's tick rate.
-				uint num = (tmcount += 1U);
-				if (num > 5)
+				if (++tmcount > 5)
 				{
 					tmcount = 0U;
 					if (Module1.usb_progress_value < 30)
@@ -148,15 +143,15 @@ public partial class main : Form
 			// tick.
 			if (toolStripProgressBar1.Value != Module1.usb_progress_value)
 			{
-				uint num2 = Module1.usb_progress_value;
+				uint value = Module1.usb_progress_value;
 				// A value above 100 would be out of the bar's range, so it is clamped to 99 and
 				// the shared value is clamped too.
 				if (Module1.usb_progress_value > 100)
 				{
 					Module1.usb_progress_value = 99U;
-					num2 = 99U;
+					value = 99U;
 				}
-				toolStripProgressBar1.Value = (int)num2;
+				toolStripProgressBar1.Value = (int)value;
 			}
 		}
 
@@ -172,64 +167,44 @@ public partial class main : Form
 				return;
 			}
 			HWND__* window = (HWND__*)Handle.ToPointer();
-			Module1.IsIconic(window);
 			if (Module1.IsIconic(window) == 0)
 			{
-				Module1.IsZoomed(window);
 				if (Module1.IsZoomed(window) != 0)
 				{
-					Point location = statusStrip1.Location;
-					int y = location.Y;
-					location = groupBox9.Location;
-					int y2 = location.Y;
 					// groupBox9 is stretched down to 10 px above the status strip; the other
 					// groups are sized from its new height.
-					groupBox9.Height = y - y2 - 10;
-					location = groupBox1.Location;
-					int y3 = location.Y;
-					groupBox1.Height = groupBox9.Height + (-10 - y3);
-					location = groupBox1.Location;
-					Point p = groupBox8.Location;
-					Point point = p;
-					Point location2 = p;
-					// point keeps groupBox8 bottom-aligned with groupBox1; location2 holds
+					groupBox9.Height = statusStrip1.Location.Y - groupBox9.Location.Y - 10;
+					groupBox1.Height = groupBox9.Height - 10 - groupBox1.Location.Y;
+					// box8 keeps groupBox8 bottom-aligned with groupBox1; box8Old holds
 					// groupBox8's old position, so the moves below keep each control's old offset
 					// from it.
-					int num = groupBox1.Height - groupBox8.Height;
-					point.Y = location.Y + num;
-					groupBox8.Location = point;
-					p = groupBox7.Location;
-					int num2 = p.Y - location2.Y;
-					p.Y = point.Y + num2;
-					groupBox7.Location = p;
-					int num3 = richTextBox1.Height - location2.Y;
-					richTextBox1.Height = point.Y + num3;
-					int num4 = groupBox6.Height - location2.Y;
-					groupBox6.Height = point.Y + num4;
-					int num5 = tabControl1.Height - location2.Y;
-					tabControl1.Height = point.Y + num5;
+					Point box8Old = groupBox8.Location;
+					Point box8 = box8Old;
+					box8.Y = groupBox1.Location.Y + groupBox1.Height - groupBox8.Height;
+					groupBox8.Location = box8;
+					Point box7 = groupBox7.Location;
+					box7.Y += box8.Y - box8Old.Y;
+					groupBox7.Location = box7;
+					richTextBox1.Height += box8.Y - box8Old.Y;
+					groupBox6.Height += box8.Y - box8Old.Y;
+					tabControl1.Height += box8.Y - box8Old.Y;
 					groupBox9.Width = Width - 30;
-					int width = groupBox6.Width;
-					int width2 = groupBox6.Width;
-					location = groupBox6.Location;
-					location2 = groupBox9.Location;
+					int oldWidth = groupBox6.Width;
 					// groupBox6 is widened so it ends 18 px inside groupBox9's right edge; the
-					// width gained (num7) is added to the controls in that column.
-					int num6 = groupBox9.Width + location2.X;
-					num6 += -18 - location.X;
-					groupBox6.Width = num6;
-					int num7 = groupBox6.Width - width2;
-					richTextBox1.Width += num7;
-					groupBox7.Width += num7;
-					groupBox8.Width += num7;
-					textDatafile.Width += num7;
-					textFileSum.Width += num7;
-					textBuffSum.Width += num7;
+					// width gained is added to the controls in that column.
+					groupBox6.Width = groupBox9.Location.X + groupBox9.Width - 18 - groupBox6.Location.X;
+					int gained = groupBox6.Width - oldWidth;
+					richTextBox1.Width += gained;
+					groupBox7.Width += gained;
+					groupBox8.Width += gained;
+					textDatafile.Width += gained;
+					textFileSum.Width += gained;
+					textBuffSum.Width += gained;
 					// groupBox8 and groupBox7 are lined up on groupBox6's left edge.
-					point.X = location.X;
-					groupBox8.Location = point;
-					p.X = location.X;
-					groupBox7.Location = p;
+					box8.X = groupBox6.Location.X;
+					groupBox8.Location = box8;
+					box7.X = groupBox6.Location.X;
+					groupBox7.Location = box7;
 				}
 				else
 				{
@@ -258,8 +233,7 @@ public partial class main : Form
 			Module1.TimerMsCount += 10u;
 			if (Module1.usb_send_func == 12)
 			{
-				uint num = (timeDD += 1U);
-				if (num >= 5)
+				if (++timeDD >= 5)
 				{
 					timeDD = 0U;
 					display_pro_progrss();
@@ -267,8 +241,7 @@ public partial class main : Form
 			}
 			else if (Module1.usb_send_func == 13)
 			{
-				uint num = (timeDD += 1U);
-				if (num >= 8)
+				if (++timeDD >= 8)
 				{
 					timeDD = 0U;
 					display_pro_progrss();
@@ -396,7 +369,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 11);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 11;
 			}
 		}
 
@@ -405,7 +378,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 11);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 11;
 			}
 		}
 
@@ -424,7 +397,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 12);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 12;
 			}
 		}
 
@@ -433,7 +406,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 12);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 12;
 			}
 		}
 
@@ -442,7 +415,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 13);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 13;
 			}
 		}
 
@@ -451,7 +424,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 13);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 13;
 			}
 		}
 
@@ -460,7 +433,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 14);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 14;
 			}
 		}
 
@@ -469,7 +442,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 14);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 14;
 			}
 		}
 
@@ -478,7 +451,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 15);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 15;
 			}
 		}
 
@@ -487,7 +460,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 15);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 15;
 			}
 		}
 
@@ -496,7 +469,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 17);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 17;
 			}
 		}
 
@@ -505,7 +478,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 17);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 17;
 			}
 		}
 
@@ -514,7 +487,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 16);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 16;
 			}
 		}
 
@@ -523,7 +496,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 16);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 16;
 			}
 		}
 
@@ -532,7 +505,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 18);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 18;
 			}
 		}
 
@@ -541,7 +514,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 18);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 18;
 			}
 		}
 
@@ -550,7 +523,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 6);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 6;
 			}
 		}
 
@@ -559,7 +532,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 6);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 6;
 			}
 		}
 
@@ -568,7 +541,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 7);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 7;
 			}
 		}
 
@@ -577,7 +550,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 7);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 7;
 			}
 		}
 
@@ -586,7 +559,7 @@ public partial class main : Form
 			if (check_usb_connent_status() == 0)
 			{
 				Module1.Get_time_start();
-				Module1.usb_send_func = (uint)((Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 19);
+				Module1.usb_send_func = (Module1.check_app_work_download() != 0) ? Module1.usb_send_func : 19;
 			}
 		}
 
@@ -597,7 +570,7 @@ public partial class main : Form
 			Module1.webUpdataSta = 0U;
 			updata.ShowDialog();
 			// A status of 1 after the update dialog closes shuts the main form.
-			if (Module1.webUpdataSta != 0 && Module1.webUpdataSta == 1)
+			if (Module1.webUpdataSta == 1)
 			{
 				Close();
 			}
@@ -633,50 +606,50 @@ public partial class main : Form
 		/// </summary>
 		private void disp_count_ok_fail()
 		{
-			string text = ok_number.ToString();
-			if (text.Length == 1)
+			string okText = ok_number.ToString();
+			if (okText.Length == 1)
 			{
-				text = "0000" + text;
+				okText = "0000" + okText;
 			}
-			else if (text.Length == 2)
+			else if (okText.Length == 2)
 			{
-				text = "000" + text;
+				okText = "000" + okText;
 			}
-			else if (text.Length == 3)
+			else if (okText.Length == 3)
 			{
-				text = "00" + text;
+				okText = "00" + okText;
 			}
-			else if (text.Length == 4)
+			else if (okText.Length == 4)
 			{
-				text = "0" + text;
+				okText = "0" + okText;
 			}
-			else if (text.Length == 6)
+			else if (okText.Length == 6)
 			{
-				text = Module1.mid(text, 2, 5);
+				okText = Module1.mid(okText, 2, 5);
 			}
-			textSuccess.Text = text;
-			string text2 = fail_number.ToString();
-			if (text2.Length == 1)
+			textSuccess.Text = okText;
+			string failText = fail_number.ToString();
+			if (failText.Length == 1)
 			{
-				text2 = "0000" + text2;
+				failText = "0000" + failText;
 			}
-			else if (text2.Length == 2)
+			else if (failText.Length == 2)
 			{
-				text2 = "000" + text2;
+				failText = "000" + failText;
 			}
-			else if (text2.Length == 3)
+			else if (failText.Length == 3)
 			{
-				text2 = "00" + text2;
+				failText = "00" + failText;
 			}
-			else if (text2.Length == 4)
+			else if (failText.Length == 4)
 			{
-				text2 = "0" + text2;
+				failText = "0" + failText;
 			}
-			else if (text2.Length == 6)
+			else if (failText.Length == 6)
 			{
-				text2 = Module1.mid(text2, 2, 5);
+				failText = Module1.mid(failText, 2, 5);
 			}
-			textFail.Text = text2;
+			textFail.Text = failText;
 		}
 
 		private void toolStripTextBox1_TextChanged(object sender, EventArgs e)
@@ -729,20 +702,20 @@ public partial class main : Form
 		/// </summary>
 		private void timer2_Tick(object sender, EventArgs e)
 		{
-			switch (weoFalg)
+			switch (pictureStep)
 			{
 			case 0:
 				pictureBox1.Image = imageList1.Images[0];
-				weoFalg = 1;
+				pictureStep = 1;
 				break;
 			case 1:
 				pictureBox1.Image = imageList1.Images[1];
 				Module1.spk(3);
-				weoFalg = 2;
+				pictureStep = 2;
 				break;
 			case 2:
 				pictureBox1.Image = imageList1.Images[2];
-				weoFalg = 3;
+				pictureStep = 3;
 				break;
 			case 3:
 				pictureBox1.Visible = false;
@@ -998,7 +971,7 @@ public partial class main : Form
 			init_formResize = 1;
 			// Mono lays out a text box in a menu strip at its preferred width, 0 when empty.
 			toolStripTextBox1.TextBox.MinimumSize = new Size(100, 0);
-			weoFalg = 0;
+			pictureStep = 0;
 			timer2.Enabled = true;
 			Module1.main_load_flag = 1;
 		}
@@ -1382,7 +1355,7 @@ public partial class main : Form
 				if (mass_pro_ok_Flag == 1)
 				{
 					ok_number++;
-					weoFalg = 0;
+					pictureStep = 0;
 					pictureBox1.Visible = pictureBox2.Visible = pictureBox3.Visible = true;
 					timer2.Enabled = true;
 				}
