@@ -774,337 +774,332 @@ namespace FLPRO_V433
         private void DispCurrentAddr(int TotalLine, int currLine, int column)
         {
             this.TextCurrentAddr.Text = "";
-            uint num;
+            uint dataIndex;
             // Address of the first byte on the caret row: each row holds 16 bytes, and currLine is
             // 1-based. The arithmetic is unsigned, so currLine must be at least 1; the callers
             // pass a line index plus one.
             uint currrow_temp = (Module1.buffCurrentAddr + (uint)(currLine * 0x10)) - 0x10;
             // Character index where the caret row starts in the hex pane, with rows of 49
             // characters. Line 3 starts at index 98.
-            uint num2 = (uint)(currLine * 0x31) - 0x31;
+            uint dataRowStart = (uint)(currLine * 0x31) - 0x31;
             // Character index where the caret row starts in the ASCII pane, with rows of 17
             // characters. Line 3 starts at index 34.
-            uint num3 = (uint)(currLine * 0x11) - 0x11;
+            uint asciiIndex = (uint)(currLine * 0x11) - 0x11;
             // Every byte occupies three hex columns. For byte k, columns 3k+1 and 3k+2 select hex
-            // index num2+3k+1, and column 3k+3 selects num2+3k+2. Byte k also adds k to the ASCII
-            // index and to the address. For example, line 2, column 7 is byte 2: hex index
-            // 49+7=56, ASCII index 17+2=19, address buffCurrentAddr+16+2.
+            // index dataRowStart+3k+1, and column 3k+3 selects dataRowStart+3k+2. Byte k also
+            // adds k to the ASCII index and to the address. For example, line 2, column 7 is
+            // byte 2: hex index 49+7=56, ASCII index 17+2=19, address buffCurrentAddr+16+2.
             switch (column)
             {
                 // Column 0 is treated like column 1, so the first byte of the row is chosen.
                 case 0:
                 case 1:
-                    num = (num2 + 1);
+                    dataIndex = (dataRowStart + 1);
                     break;
 
                 case 2:
-                    num = (num2 + 1);
+                    dataIndex = (dataRowStart + 1);
                     break;
 
                 case 3:
-                    num = (num2 + 2);
+                    dataIndex = (dataRowStart + 2);
                     break;
 
                 case 4:
-                    num = (num2 + 4);
-                    num3++;
+                    dataIndex = (dataRowStart + 4);
+                    asciiIndex++;
                     currrow_temp++;
                     break;
 
                 case 5:
-                    num = (num2 + 4);
-                    num3++;
+                    dataIndex = (dataRowStart + 4);
+                    asciiIndex++;
                     currrow_temp++;
                     break;
 
                 case 6:
-                    num = (num2 + 5);
-                    num3++;
+                    dataIndex = (dataRowStart + 5);
+                    asciiIndex++;
                     currrow_temp++;
                     break;
 
                 case 7:
-                    num = (num2 + 7);
-                    num3 += 2;
+                    dataIndex = (dataRowStart + 7);
+                    asciiIndex += 2;
                     currrow_temp += 2;
                     break;
 
                 case 8:
-                    num = (num2 + 7);
-                    num3 += 2;
+                    dataIndex = (dataRowStart + 7);
+                    asciiIndex += 2;
                     currrow_temp += 2;
                     break;
 
                 case 9:
-                    num = (num2 + 8);
-                    num3 += 2;
+                    dataIndex = (dataRowStart + 8);
+                    asciiIndex += 2;
                     currrow_temp += 2;
                     break;
 
                 case 10:
-                    num = (num2 + 10);
-                    num3 += 3;
+                    dataIndex = (dataRowStart + 10);
+                    asciiIndex += 3;
                     currrow_temp += 3;
                     break;
 
                 case 11:
-                    num = (num2 + 10);
-                    num3 += 3;
+                    dataIndex = (dataRowStart + 10);
+                    asciiIndex += 3;
                     currrow_temp += 3;
                     break;
 
                 case 12:
-                    num = (num2 + 11);
-                    num3 += 3;
+                    dataIndex = (dataRowStart + 11);
+                    asciiIndex += 3;
                     currrow_temp += 3;
                     break;
 
                 case 13:
-                    num = (num2 + 13);
-                    num3 += 4;
+                    dataIndex = (dataRowStart + 13);
+                    asciiIndex += 4;
                     currrow_temp += 4;
                     break;
 
                 case 14:
-                    num = (num2 + 13);
-                    num3 += 4;
+                    dataIndex = (dataRowStart + 13);
+                    asciiIndex += 4;
                     currrow_temp += 4;
                     break;
 
                 case 15:
-                    num = (num2 + 14);
-                    num3 += 4;
+                    dataIndex = (dataRowStart + 14);
+                    asciiIndex += 4;
                     currrow_temp += 4;
                     break;
 
                 case 0x10:
-                    num = (num2 + 16);
-                    num3 += 5;
+                    dataIndex = (dataRowStart + 16);
+                    asciiIndex += 5;
                     currrow_temp += 5;
                     break;
 
                 case 0x11:
-                    num = (num2 + 16);
-                    num3 += 5;
+                    dataIndex = (dataRowStart + 16);
+                    asciiIndex += 5;
                     currrow_temp += 5;
                     break;
 
                 case 0x12:
-                    num = (num2 + 17);
-                    num3 += 5;
+                    dataIndex = (dataRowStart + 17);
+                    asciiIndex += 5;
                     currrow_temp += 5;
                     break;
 
                 case 0x13:
-                    num = (num2 + 19);
-                    num3 += 6;
+                    dataIndex = (dataRowStart + 19);
+                    asciiIndex += 6;
                     currrow_temp += 6;
                     break;
 
                 case 20:
-                    num = (num2 + 19);
-                    num3 += 6;
+                    dataIndex = (dataRowStart + 19);
+                    asciiIndex += 6;
                     currrow_temp += 6;
                     break;
 
                 case 0x15:
-                    num = (num2 + 20);
-                    num3 += 6;
+                    dataIndex = (dataRowStart + 20);
+                    asciiIndex += 6;
                     currrow_temp += 6;
                     break;
 
                 case 0x16:
-                    num = (num2 + 22);
-                    num3 += 7;
+                    dataIndex = (dataRowStart + 22);
+                    asciiIndex += 7;
                     currrow_temp += 7;
                     break;
 
                 case 0x17:
-                    num = (num2 + 22);
-                    num3 += 7;
+                    dataIndex = (dataRowStart + 22);
+                    asciiIndex += 7;
                     currrow_temp += 7;
                     break;
 
                 case 0x18:
-                    num = (num2 + 23);
-                    num3 += 7;
+                    dataIndex = (dataRowStart + 23);
+                    asciiIndex += 7;
                     currrow_temp += 7;
                     break;
 
                 case 0x19:
-                    num = (num2 + 25);
-                    num3 += 8;
+                    dataIndex = (dataRowStart + 25);
+                    asciiIndex += 8;
                     currrow_temp += 8;
                     break;
 
                 case 0x1a:
-                    num = (num2 + 25);
-                    num3 += 8;
+                    dataIndex = (dataRowStart + 25);
+                    asciiIndex += 8;
                     currrow_temp += 8;
                     break;
 
                 case 0x1b:
-                    num = (num2 + 26);
-                    num3 += 8;
+                    dataIndex = (dataRowStart + 26);
+                    asciiIndex += 8;
                     currrow_temp += 8;
                     break;
 
                 case 0x1c:
-                    num = (num2 + 28);
-                    num3 += 9;
+                    dataIndex = (dataRowStart + 28);
+                    asciiIndex += 9;
                     currrow_temp += 9;
                     break;
 
                 case 0x1d:
-                    num = (num2 + 28);
-                    num3 += 9;
+                    dataIndex = (dataRowStart + 28);
+                    asciiIndex += 9;
                     currrow_temp += 9;
                     break;
 
                 case 30:
-                    num = (num2 + 29);
-                    num3 += 9;
+                    dataIndex = (dataRowStart + 29);
+                    asciiIndex += 9;
                     currrow_temp += 9;
                     break;
 
                 case 0x1f:
-                    num = (num2 + 31);
-                    num3 += 10;
+                    dataIndex = (dataRowStart + 31);
+                    asciiIndex += 10;
                     currrow_temp += 10;
                     break;
 
                 case 0x20:
-                    num = (num2 + 31);
-                    num3 += 10;
+                    dataIndex = (dataRowStart + 31);
+                    asciiIndex += 10;
                     currrow_temp += 10;
                     break;
 
                 case 0x21:
-                    num = (num2 + 32);
-                    num3 += 10;
+                    dataIndex = (dataRowStart + 32);
+                    asciiIndex += 10;
                     currrow_temp += 10;
                     break;
 
                 case 0x22:
-                    num = (num2 + 34);
-                    num3 += 11;
+                    dataIndex = (dataRowStart + 34);
+                    asciiIndex += 11;
                     currrow_temp += 11;
                     break;
 
                 case 0x23:
-                    num = (num2 + 34);
-                    num3 += 11;
+                    dataIndex = (dataRowStart + 34);
+                    asciiIndex += 11;
                     currrow_temp += 11;
                     break;
 
                 case 0x24:
-                    num = (num2 + 35);
-                    num3 += 11;
+                    dataIndex = (dataRowStart + 35);
+                    asciiIndex += 11;
                     currrow_temp += 11;
                     break;
 
                 case 0x25:
-                    num = (num2 + 37);
-                    num3 += 12;
+                    dataIndex = (dataRowStart + 37);
+                    asciiIndex += 12;
                     currrow_temp += 12;
                     break;
 
                 case 0x26:
-                    num = (num2 + 37);
-                    num3 += 12;
+                    dataIndex = (dataRowStart + 37);
+                    asciiIndex += 12;
                     currrow_temp += 12;
                     break;
 
                 case 0x27:
-                    num = (num2 + 38);
-                    num3 += 12;
+                    dataIndex = (dataRowStart + 38);
+                    asciiIndex += 12;
                     currrow_temp += 12;
                     break;
 
                 case 40:
-                    num = (num2 + 40);
-                    num3 += 13;
+                    dataIndex = (dataRowStart + 40);
+                    asciiIndex += 13;
                     currrow_temp += 13;
                     break;
 
                 case 0x29:
-                    num = (num2 + 40);
-                    num3 += 13;
+                    dataIndex = (dataRowStart + 40);
+                    asciiIndex += 13;
                     currrow_temp += 13;
                     break;
 
                 case 0x2a:
-                    num = (num2 + 41);
-                    num3 += 13;
+                    dataIndex = (dataRowStart + 41);
+                    asciiIndex += 13;
                     currrow_temp += 13;
                     break;
 
                 case 0x2b:
-                    num = (num2 + 43);
-                    num3 += 14;
+                    dataIndex = (dataRowStart + 43);
+                    asciiIndex += 14;
                     currrow_temp += 14;
                     break;
 
                 case 0x2c:
-                    num = (num2 + 43);
-                    num3 += 14;
+                    dataIndex = (dataRowStart + 43);
+                    asciiIndex += 14;
                     currrow_temp += 14;
                     break;
 
                 case 0x2d:
-                    num = (num2 + 44);
-                    num3 += 14;
+                    dataIndex = (dataRowStart + 44);
+                    asciiIndex += 14;
                     currrow_temp += 14;
                     break;
 
                 case 0x2e:
-                    num = (num2 + 46);
-                    num3 += 15;
+                    dataIndex = (dataRowStart + 46);
+                    asciiIndex += 15;
                     currrow_temp += 15;
                     break;
 
                 case 0x2f:
-                    num = (num2 + 46);
-                    num3 += 15;
+                    dataIndex = (dataRowStart + 46);
+                    asciiIndex += 15;
                     currrow_temp += 15;
                     break;
 
                 case 0x30:
-                    num = (num2 + 47);
-                    num3 += 15;
+                    dataIndex = (dataRowStart + 47);
+                    asciiIndex += 15;
                     currrow_temp += 15;
                     break;
 
                 // A column outside 0..0x30 highlights the start of the row and leaves the address
                 // on the row's first byte.
                 default:
-                    num = num2;
+                    dataIndex = dataRowStart;
                     break;
             }
             // The old ASCII highlight at ascii_col is cleared before the new one is painted. If
             // the order were reversed, a click on the same cell would erase its own highlight.
             this.richTextAscii.SelectionStart = this.ascii_col;
             this.richTextAscii.SelectionLength = 1;
-            RichTextBox box1 = this.richTextAscii;
-            Color sel_color = Color.White;
-            box1.SelectionBackColor = sel_color;
+            this.richTextAscii.SelectionBackColor = Color.White;
             // This only places the hex selection. Clearing the previous hex highlight is done by
             // the caller, richTextData_Click_1, before this method runs.
-            this.richTextData.SelectionStart = (int)num;
+            this.richTextData.SelectionStart = (int)dataIndex;
             this.richTextData.SelectionLength = 1;
-            this.richTextAscii.SelectionStart = (int)num3;
+            this.richTextAscii.SelectionStart = (int)asciiIndex;
             this.richTextAscii.SelectionLength = 1;
-            RichTextBox box2 = this.richTextAscii;
-            Color color2 = Color.YellowGreen;
-            box2.SelectionBackColor = color2;
+            this.richTextAscii.SelectionBackColor = Color.YellowGreen;
             // The new positions are stored so the next call can clear exactly these cells.
-            this.ascii_col = (int)num3;
-            this.data_col = (int)num;
+            this.ascii_col = (int)asciiIndex;
+            this.data_col = (int)dataIndex;
             // NewbuffCurrentAddr holds the address under the caret, while buffCurrentAddr stays
             // the row-1 base.
             Module1.NewbuffCurrentAddr = currrow_temp;
-            string str = Module1.decToHex((int)currrow_temp);
-            this.TextCurrentAddr.Text = " " + str;
+            this.TextCurrentAddr.Text = " " + Module1.decToHex((int)currrow_temp);
         }
         private void buff_edit_FormClosed(object sender, FormClosedEventArgs e)
         {
@@ -1117,23 +1112,15 @@ namespace FLPRO_V433
         {
             if (this.comboMode.Text == "Edit")
             {
-                RichTextBox box1 = this.richTextData;
-                Color color1 = Color.White;
-                box1.BackColor = color1;
-                RichTextBox box2 = this.richTextAscii;
-                Color color2 = Color.White;
-                box2.BackColor = color2;
+                this.richTextData.BackColor = Color.White;
+                this.richTextAscii.BackColor = Color.White;
                 this.richTextAscii.ReadOnly = false;
                 this.richTextData.ReadOnly = false;
             }
             else
             {
-                RichTextBox box3 = this.richTextData;
-                Color lightGray = Color.LightGray;
-                box3.BackColor = lightGray;
-                RichTextBox box4 = this.richTextAscii;
-                Color color4 = Color.LightGray;
-                box4.BackColor = color4;
+                this.richTextData.BackColor = Color.LightGray;
+                this.richTextAscii.BackColor = Color.LightGray;
                 this.richTextAscii.ReadOnly = true;
                 this.richTextData.ReadOnly = true;
             }
@@ -1170,7 +1157,7 @@ namespace FLPRO_V433
                 if (this.comboMode.Text == "Edit")
                 {
                     int charIndexOfCurrentLine = this.richTextAscii.GetFirstCharIndexOfCurrentLine();
-                    int num2 = this.richTextAscii.GetLineFromCharIndex(this.richTextAscii.TextLength) + 1;
+                    int totalLine = this.richTextAscii.GetLineFromCharIndex(this.richTextAscii.TextLength) + 1;
                     int currLine = this.richTextAscii.GetLineFromCharIndex(charIndexOfCurrentLine) + 1;
                     // Columns are 1-based. A caret at the start of a line counts as column 1.
                     int column = this.richTextAscii.SelectionStart - charIndexOfCurrentLine;
@@ -1180,7 +1167,7 @@ namespace FLPRO_V433
                     }
                     this.textLine.Text = currLine.ToString();
                     this.textColnum.Text = column.ToString();
-                    this.textTotalLine.Text = num2.ToString();
+                    this.textTotalLine.Text = totalLine.ToString();
                     // ASCII index for this column on this row: column plus (currLine-1)*17. On
                     // line 2, column 5, that is 22.
                     int richTextStart = column + (currLine * 0x11) - 0x11;
@@ -1189,7 +1176,7 @@ namespace FLPRO_V433
                     // the first character of the next row.
                     if (column == 0x10)
                     {
-                        this.DispAsciiCurrentAddr(num2, currLine, 0x10);
+                        this.DispAsciiCurrentAddr(totalLine, currLine, 0x10);
                         currLine++;
                         // Past line 16 there is no next row to wrap to, so the caret stays where
                         // it is.
@@ -1200,7 +1187,7 @@ namespace FLPRO_V433
                         else
                         {
                             this.AsciiWrite = 0;
-                            this.DispAsciiCurrentAddr(num2, currLine, 1);
+                            this.DispAsciiCurrentAddr(totalLine, currLine, 1);
                             // Start of the next row in the ASCII pane: (currLine-1)*17, using the
                             // already incremented currLine.
                             this.richTextAscii.SelectionStart = (currLine * 0x11) - 0x11;
@@ -1210,7 +1197,7 @@ namespace FLPRO_V433
                     }
                     else
                     {
-                        this.DispAsciiCurrentAddr(num2, currLine, column);
+                        this.DispAsciiCurrentAddr(totalLine, currLine, column);
                         this.richTextAscii.SelectionStart = richTextStart;
                         this.richTextAscii.SelectionLength = 1;
                         this.AsciiWrite = 0;
@@ -1218,9 +1205,7 @@ namespace FLPRO_V433
                 }
                 else
                 {
-                    RichTextBox box1 = this.richTextData;
-                    Color lightGray = Color.LightGray;
-                    box1.BackColor = lightGray;
+                    this.richTextData.BackColor = Color.LightGray;
                 }
             }
         }
@@ -1231,14 +1216,14 @@ namespace FLPRO_V433
             if (this.comboMode.Text == "Edit")
             {
                 int charIndexOfCurrentLine = this.richTextAscii.GetFirstCharIndexOfCurrentLine();
-                int num2 = this.richTextAscii.GetLineFromCharIndex(this.richTextAscii.TextLength) + 1;
+                int totalLine = this.richTextAscii.GetLineFromCharIndex(this.richTextAscii.TextLength) + 1;
                 int currLine = this.richTextAscii.GetLineFromCharIndex(charIndexOfCurrentLine) + 1;
                 // The +1 makes the column 1-based, so the first character of a line gives column
                 // 1.
                 int column = (this.richTextAscii.SelectionStart + 1) - charIndexOfCurrentLine;
                 this.textLine.Text = currLine.ToString();
                 this.textColnum.Text = column.ToString();
-                this.textTotalLine.Text = num2.ToString();
+                this.textTotalLine.Text = totalLine.ToString();
                 // Column 0x11 is the line break after the 16th character. It is clamped to the
                 // last byte of the row.
                 if (column == 0x11)
@@ -1248,15 +1233,13 @@ namespace FLPRO_V433
                 // AsciiCick stays 1 while the highlight is moved. This keeps the selection changes
                 // from being handled as typed text by richTextAscii_TextChanged_1.
                 this.AsciiCick = 1;
-                this.DispAsciiCurrentAddr(num2, currLine, column);
+                this.DispAsciiCurrentAddr(totalLine, currLine, column);
                 this.richTextAscii.SelectionLength = 1;
                 this.AsciiCick = 0;
             }
             else
             {
-                RichTextBox box1 = this.richTextAscii;
-                Color lightGray = Color.LightGray;
-                box1.BackColor = lightGray;
+                this.richTextAscii.BackColor = Color.LightGray;
             }
         }
         private void richTextData_Click_1(object sender, EventArgs e)
@@ -1272,14 +1255,14 @@ namespace FLPRO_V433
                     // mode color.
                     this.richTextData.BackColor = this.richTextAscii.BackColor;
                     int charIndexOfCurrentLine = this.richTextData.GetFirstCharIndexOfCurrentLine();
-                    int num2 = this.richTextData.GetLineFromCharIndex(this.richTextData.TextLength) + 1;
+                    int totalLine = this.richTextData.GetLineFromCharIndex(this.richTextData.TextLength) + 1;
                     int currLine = this.richTextData.GetLineFromCharIndex(charIndexOfCurrentLine) + 1;
                     // The +1 makes the column 1-based, matching the cases in DispCurrentAddr. Each
                     // hex row is 49 characters, so the column runs from 1 to 49.
                     int column = (this.richTextData.SelectionStart + 1) - charIndexOfCurrentLine;
                     this.textLine.Text = currLine.ToString();
                     this.textColnum.Text = column.ToString();
-                    this.textTotalLine.Text = num2.ToString();
+                    this.textTotalLine.Text = totalLine.ToString();
                     // LoadBufTrue stays 1 while the highlight is redrawn. It is reset to 0 after
                     // the if/else, on both branches.
                     Module1.LoadBufTrue = 1;
@@ -1287,17 +1270,13 @@ namespace FLPRO_V433
                     // is two hex digits.
                     this.richTextData.SelectionStart = this.data_col;
                     this.richTextData.SelectionLength = 2;
-                    RichTextBox box1 = this.richTextData;
-                    Color clolor = Color.White;
-                    box1.SelectionBackColor = clolor;
-                    this.DispCurrentAddr(num2, currLine, column);
+                    this.richTextData.SelectionBackColor = Color.White;
+                    this.DispCurrentAddr(totalLine, currLine, column);
                     this.richTextData.SelectionLength = 1;
                 }
                 else
                 {
-                    RichTextBox box2 = this.richTextData;
-                    Color lightGray = Color.LightGray;
-                    box2.BackColor = lightGray;
+                    this.richTextData.BackColor = Color.LightGray;
                 }
                 Module1.LoadBufTrue = 0;
             }
@@ -1433,10 +1412,10 @@ namespace FLPRO_V433
                 column = 1;
             }
             uint addr = Module1.buffCurrentAddr + (uint)((currLine - 1) * 16 + column - 1);
-            int num3 = (currLine - 1) * 0x11 + column - 1;
-            if (AsciiWrite == 1 && num3 < richTextAscii.TextLength && addr < Module1.edit_buff.Length)
+            int asciiIndex = (currLine - 1) * 0x11 + column - 1;
+            if (AsciiWrite == 1 && asciiIndex < richTextAscii.TextLength && addr < Module1.edit_buff.Length)
             {
-                Module1.edit_buff[addr] = (byte)richTextAscii.Text[num3];
+                Module1.edit_buff[addr] = (byte)richTextAscii.Text[asciiIndex];
                 Test();
             }
             this.richTextAscii.SelectionStart = this.ascii_col;
@@ -1444,10 +1423,10 @@ namespace FLPRO_V433
             this.richTextAscii.SelectionBackColor = Color.White;
             this.richTextData.SelectionStart = (currLine - 1) * 0x31 + 1 + (column - 1) * 3;
             this.richTextData.SelectionLength = 2;
-            this.richTextAscii.SelectionStart = num3;
+            this.richTextAscii.SelectionStart = asciiIndex;
             this.richTextAscii.SelectionLength = 1;
             this.richTextAscii.SelectionBackColor = Color.YellowGreen;
-            this.ascii_col = num3;
+            this.ascii_col = asciiIndex;
             Module1.NewbuffCurrentAddr = addr;
             this.TextCurrentAddr.Text = " " + Module1.decToHex((int)addr);
         }
