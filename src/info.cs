@@ -676,7 +676,7 @@ namespace FLPRO_V433
 		/// gives 42. Anything else ("256", "007", " 7", "-1", null) gives 0, the same result as
 		/// "0", so callers cannot tell a bad string from zero.
 		/// </summary>
-		private int numss(string str)
+		private int ParseByte(string str)
 		{
 			// Tries each candidate in turn, so an input that never matches costs 256 string
 			// comparisons.
