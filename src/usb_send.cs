@@ -359,7 +359,7 @@ namespace FLPRO_V433
 		{
 			byte[] o = dev.ReadOptions();
 			Module1.msg(2, "SPI speed: " + Module1.spi_speeds[Math.Min(o[0], (byte)(Module1.spi_speeds.Length - 1))]
-				+ ", SPI mode: " + Module1.spi_modes[Math.Min(o[1], (byte)2)]
+				+ ", SPI mode: " + Module1.spi_modes[Math.Min(o[1], (byte)(Module1.spi_modes.Length - 1))]
 				+ ", NAND: " + (o[2] == 0 ? "skip bad blocks" : "ignore bad blocks")
 				+ ", " + (o[3] == 0 ? "include spare area" : "exclude spare area"));
 			return true;
